@@ -6,7 +6,7 @@ namespace Verse
 {
     public class HediffDef { }
     public class HediffComp_Disappears { public int ticksToDisappear; }
-    public class Hediff { public HediffComp_Disappears disappears = new(); public T TryGetComp<T>() => (T)(object)disappears; }
+    public class Hediff { public HediffComp_Disappears disappears = new(); public T TryGetComp<T>() where T : class => disappears as T; }
     public static class HediffMaker { public static Hediff MakeHediff(HediffDef def, Pawn pawn) => new(); }
     public class Pawn { public Pawn_HealthTracker health = new(); }
     public class Pawn_HealthTracker : List<Hediff> { public void AddHediff(Hediff hediff) => Add(hediff); }
